@@ -54,6 +54,7 @@ namespace PWMS.PerForm
 
         private void F_T_SQL_Load(object sender, EventArgs e)
         {
+            InitDataTableStructure();
             //初始化界面
             Find_TestName.Text = DataClass.MyMeans.DealSqlname;
             Find_InstrID.Text = DataClass.MyMeans.DealSqID;
@@ -467,7 +468,7 @@ namespace PWMS.PerForm
                         strDatas[i] = dataGridView1[i, dataGridView1.CurrentRow.Index].Value.ToString();
                     }
 
-                    MyDataClass.getsqlcom("Delete tb_Test where TIME='" + EscapeSql(TIME) + "'");
+                    MyDataClass.getsqlcom("Delete from tb_Test where TIME='" + EscapeSql(TIME) + "'");
                     this.Tag = 3;
                     Sut_Cancel.Enabled = true;
                     MessageBox.Show(label_data1.Text+TIME + ",该数据删除成功。");
@@ -557,7 +558,7 @@ namespace PWMS.PerForm
                     DataClass.MyMeans.MyDS_Find = MyDataClass.getDataSet("select * from tb_Test where TIME= '" + EscapeSql(TIME) + "'", "tb_Test");
                     if (DataClass.MyMeans.MyDS_Find.Tables.Count != 0 && DataClass.MyMeans.MyDS_Find.Tables[0].Rows.Count != 0)
                     {
-                            MyDataClass.getsqlcom("Delete tb_Test where TIME='" + EscapeSql(strDatas[0].Trim()) + "'");
+                            MyDataClass.getsqlcom("Delete from tb_Test where TIME='" + EscapeSql(strDatas[0].Trim()) + "'");
                             this.Tag = 0;
                             Sut_Cancel.Enabled = false;
                             MessageBox.Show(label_data1.Text+strDatas[0] + ",刚添加的数据删除成功。");
