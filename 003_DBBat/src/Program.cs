@@ -10,7 +10,8 @@ namespace PWMS
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new PerForm.F_T_SQL());
+            new PerForm.F_T_SQL().Show();
+            Application.Run(new FormConfig());
         }
     }
 }

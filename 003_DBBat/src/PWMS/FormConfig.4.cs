@@ -1,4 +1,3 @@
-using PWMS.POJOs;
 using System.Windows.Forms;
 namespace PWMS
 {

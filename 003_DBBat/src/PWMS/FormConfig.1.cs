@@ -1,0 +1,100 @@
+using System;
+using System.Windows.Forms;
+using DevComponents.DotNetBar.SuperGrid;
+using DB_Bat.sc.dbdo;
+using DB_Bat.sc.vo;
+
+namespace PWMS
+{
+    public partial class FormConfig : Form
+    {
+        const int GridRows = 20;
+        const int GridCols = 11;
+
+        /// <summary>
+        /// 第 col 列（由0开始）存于 Net02 的字段 P01…P11，行号存于 P00
+        /// </summary>
+        static void SetNet02Col(Net02 net02, int col, string value)
+        {
+            typeof(Net02).GetProperty("M_P" + (col + 1).ToString("00")).SetValue(net02, value);
+        }
+
+        static string GetNet02Col(Net02 net02, int col)
+        {
+            return (string)typeof(Net02).GetProperty("M_P" + (col + 1).ToString("00")).GetValue(net02);
+        }
+
+        /// <summary>
+        /// 从 Net02 读出保存的步骤填入表格
+        /// </summary>
+        private void LoadNet02()
+        {
+            Net02[] steps = DbDoNet02.CreateSelfObject().GetAllObjectToSZ();
+            for (int row = 0; row < GridRows; row++)
+            {
+                Net02 net02 = Array.Find(steps, n => n.M_P00 == row.ToString());
+                for (int col = 0; col < GridCols; col++)
+                    SetgridCellStr(row, col, net02 == null ? "" : GetNet02Col(net02, col) ?? "");
+            }
+        }
+
+        /// <summary>
+        /// 各列的表头和编辑控件：勾选框、下拉框（是否恒压、保存）、文本框
+        /// </summary>
+        private void InitializeGridB()
+        {
+            for (int col = 0; col < GridCols; col++)
+            {
+                GridColumn column = superGridControl1.PrimaryGrid.Columns[col];
+                column.HeaderText = HeaderTextArrC[col];
+                if (column.EditorType == typeof(GridCheckBoxXEditControl))
+                    column.EditorType = typeof(FragrantCheck);
+                else if (HeaderTextArrC[col] == "是否恒压" || HeaderTextArrC[col] == "保存")
+                {
+                    column.EditorType = typeof(FragrantComboBox);
+                    column.EditorParams = new object[] { HeaderTextArrC[col] == "保存" ? orderArray4C : orderArrayC };
+                }
+                else
+                    column.EditorType = typeof(FragrantText);
+            }
+        }
+
+        /// <summary>
+        /// 修改 Net02 中第 row 行（没有时插入）
+        /// </summary>
+        static void SaveNet02(int row, Action<Net02> change)
+        {
+            DbDoNet02 db = DbDoNet02.CreateSelfObject();
+            Net02 net02 = new Net02 { M_P00 = row.ToString() };
+            bool exists = db.GetOneObject(ref net02) > 0;
+            change(net02);
+            if (exists) db.Update(net02);
+            else db.Insert(net02);
+        }
+
+        /// <summary>
+        /// 保存一个单元格
+        /// </summary>
+        static void UpNet(int row, int col, string value)
+        {
+            SaveNet02(row, net02 => SetNet02Col(net02, col, value));
+        }
+
+        private void FormConfig1_Load(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// 关闭时保存整个表格
+        /// </summary>
+        private void FormConfig1_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            for (int row = 0; row < GridRows; row++)
+                SaveNet02(row, net02 =>
+                {
+                    for (int col = 0; col < GridCols; col++)
+                        SetNet02Col(net02, col, GetgridCellStr(row, col));
+                });
+        }
+    }
+}
