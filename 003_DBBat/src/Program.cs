@@ -8,6 +8,7 @@ namespace PWMS
         [STAThread]
         static void Main()
         {
+            log4net.Config.XmlConfigurator.Configure();
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
             new PerForm.F_T_SQL().Show();

@@ -230,8 +230,7 @@ namespace Helpers
                 DataTableToSheet(sheet, dt, isAddHeader);
             }
             filename += ".xls";
-            if (!path.EndsWith(@"\")) path += @"\";
-            filename = path + filename;
+            filename = Path.Combine(path, filename);
             FileStream fileStream = new FileStream(filename, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
             workbook.Write(fileStream);
             workbook = null;
@@ -271,8 +270,7 @@ namespace Helpers
                 DataTableToSheet(sheet, dt, isAddHeader);
             }
             filename += ".xlsx";
-            if (!path.EndsWith(@"\")) path += @"\";
-            filename = path + filename;
+            filename = Path.Combine(path, filename);
 
             MemoryStream ms = new MemoryStream();
             workbook.Write(ms);

@@ -941,7 +941,7 @@ namespace DB_Bat.sc.dbdo
         {
             System.Data.DataSet ds = new DataSet();
             string strSql = "";
-            strSql = "select * from BaoBiao04 order by " + " Asc," + " limit " + (pageSize * (pageNo - 1)) + "," + pageSize;
+            strSql = "select * from BaoBiao04 order by Time Asc" + " limit " + (pageSize * (pageNo - 1)) + "," + pageSize;
             ds = this.Get_DataSet_BySql(strSql);
             return ds;
         }
@@ -958,10 +958,10 @@ namespace DB_Bat.sc.dbdo
         {
             System.Data.DataSet ds = new DataSet();
             string strSql = "";
-            string orderBy = "order by ";
+            string orderBy = "order by Time Asc";
             if (orderByCondtion != null && orderByCondtion.Length > 0)
                 orderBy = orderByCondtion;
-            strSql = "select * from BaoBiao04 where 1=1 and " + whereCondtion + " " + orderByCondtion + "," + " limit " + (pageSize * (pageNo - 1)) + "," + pageSize;
+            strSql = "select * from BaoBiao04 where 1=1 and " + whereCondtion + " " + orderBy + " limit " + (pageSize * (pageNo - 1)) + "," + pageSize;
             ds = this.Get_DataSet_BySql(strSql);
             return ds;
         }

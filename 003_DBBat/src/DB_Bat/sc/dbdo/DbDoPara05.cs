@@ -1149,7 +1149,7 @@ namespace DB_Bat.sc.dbdo
         {
             DataSet ds = new DataSet();
             string sqlStr = "";
-            sqlStr = "select * from Para05 order by  Asc, limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
+            sqlStr = "select * from Para05 order by P00 Asc limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
             ds = this.Get_DataSet_BySql(sqlStr);
             return ds;
         }
@@ -1166,13 +1166,13 @@ namespace DB_Bat.sc.dbdo
         {
             DataSet ds = new DataSet();
             string sqlStr = "";
-            string orderBy = "order by ";
+            string orderBy = "order by P00 Asc";
             if (orderByCondtion != null && orderByCondtion.Length > 0)
                 orderBy = orderByCondtion;
 
            
 
-            sqlStr = "select * from Para05 where 1=1 and "+whereCondtion + " "+orderByCondtion+", limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
+            sqlStr = "select * from Para05 where 1=1 and "+whereCondtion + " "+orderBy+" limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
             
             ds = this.Get_DataSet_BySql(sqlStr);
             return ds;

@@ -986,7 +986,7 @@ namespace DB_Bat.sc.dbdo
 			DataSet ds=new DataSet();
 			string strSql="";
 			
-			strSql="select * from SheBei03 order by  Asc, limit "+(pageSize*(pageNo-1)).ToString()+","+pageSize.ToString();
+			strSql="select * from SheBei03 order by Time Asc limit "+(pageSize*(pageNo-1)).ToString()+","+pageSize.ToString();
 			ds=Get_DataSet_BySql(strSql);
 			
 			return ds;
@@ -1001,12 +1001,12 @@ namespace DB_Bat.sc.dbdo
 			DataSet ds=new DataSet();
 			string strSql="";
 			
-			string strOrderBy="order by ";
+			string strOrderBy="order by Time Asc";
 			if(orderByCondtion!=null&&orderByCondtion.Length>0)
 				strOrderBy=orderByCondtion;
 			
 			//where 1=1 and xxx=xxx
-			strSql="select * from SheBei03 where 1=1 and "+whereCondtion+" "+orderByCondtion+", limit "+(pageSize*(pageNo-1)).ToString()+","+pageSize.ToString();
+			strSql="select * from SheBei03 where 1=1 and "+whereCondtion+" "+strOrderBy+" limit "+(pageSize*(pageNo-1)).ToString()+","+pageSize.ToString();
 			ds=Get_DataSet_BySql(strSql);
 			
 			return ds;
