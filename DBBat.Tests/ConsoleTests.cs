@@ -35,5 +35,21 @@ namespace DBBat.Tests
             Assert.Equal("1 2 3 4 5 6 7 8 9 ", lines[1]);
             Assert.Equal("6 7 8 9 ", lines[3]);
         }
+
+        [Fact]
+        public void Test5_EndsSilentlyAgainstTheServer_AndReportsAFailedConnectionUntilEnter()
+        {
+            SqlServerStandIn.Program server = new SqlServerStandIn.Program("sa", "", "db_11");
+            server.Start();
+            try
+            {
+                Assert.Equal("", RunMain("002_Test5", ""));
+            }
+            finally { server.Stop(); }
+
+            System.Data.SqlClient.SqlConnection.ClearAllPools();
+            string output = RunMain("002_Test5", "\n");
+            Assert.NotEqual("", output.Trim());
+        }
     }
 }
