@@ -66,13 +66,13 @@ namespace DevComponents.DotNetBar.SuperGrid
         public GridPanel()
         {
             DefaultRowHeight = 20;
-            Columns = new GridItemCollection<GridColumn>((column, index) => { });
+            Columns = new Collection<GridColumn>();
             Rows = new GridItemCollection<GridRow>((row, index) => row.Index = index);
             DefaultVisualStyles = new GridPanelVisualStyles();
             Title = new GridTitle();
         }
 
-        public GridItemCollection<GridColumn> Columns { get; private set; }
+        public Collection<GridColumn> Columns { get; private set; }
         public GridItemCollection<GridRow> Rows { get; private set; }
         public int DefaultRowHeight { get; set; }
         public bool AllowRowHeaderResize { get; set; }
