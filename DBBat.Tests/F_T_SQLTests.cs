@@ -69,7 +69,6 @@ namespace DBBat.Tests
         string Query(bool or = false)
         {
             Click(form, or ? "radioButton2" : "radioButton1");
-            C<RadioButton>(or ? "radioButton2" : "radioButton1").Checked = true;
             return string.Join("|", Messages(() => Click(form, "button4")));
         }
 
