@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Windows.Forms;
 using DevComponents.DotNetBar.SuperGrid;
 using DB_Bat.sc.dbdo;
@@ -14,14 +15,9 @@ namespace PWMS
         /// <summary>
         /// 第 col 列（由0开始）存于 Net02 的字段 P01…P11，行号存于 P00
         /// </summary>
-        static void SetNet02Col(Net02 net02, int col, string value)
+        static PropertyInfo Net02Col(int col)
         {
-            typeof(Net02).GetProperty("M_P" + (col + 1).ToString("00")).SetValue(net02, value);
-        }
-
-        static string GetNet02Col(Net02 net02, int col)
-        {
-            return (string)typeof(Net02).GetProperty("M_P" + (col + 1).ToString("00")).GetValue(net02);
+            return typeof(Net02).GetProperty("M_P" + (col + 1).ToString("00"));
         }
 
         /// <summary>
@@ -34,7 +30,7 @@ namespace PWMS
             {
                 Net02 net02 = Array.Find(steps, n => n.M_P00 == row.ToString());
                 for (int col = 0; col < GridCols; col++)
-                    SetgridCellStr(row, col, net02 == null ? "" : GetNet02Col(net02, col) ?? "");
+                    SetgridCellStr(row, col, net02 == null ? "" : (string)Net02Col(col).GetValue(net02) ?? "");
             }
         }
 
@@ -77,7 +73,7 @@ namespace PWMS
         /// </summary>
         static void UpNet(int row, int col, string value)
         {
-            SaveNet02(row, net02 => SetNet02Col(net02, col, value));
+            SaveNet02(row, net02 => Net02Col(col).SetValue(net02, value));
         }
 
         private void FormConfig1_Load(object sender, EventArgs e)
@@ -93,7 +89,7 @@ namespace PWMS
                 SaveNet02(row, net02 =>
                 {
                     for (int col = 0; col < GridCols; col++)
-                        SetNet02Col(net02, col, GetgridCellStr(row, col));
+                        Net02Col(col).SetValue(net02, GetgridCellStr(row, col));
                 });
         }
     }
