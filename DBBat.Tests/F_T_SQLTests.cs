@@ -235,6 +235,31 @@ namespace DBBat.Tests
         }
 
         [Fact]
+        public void WordExport_WritesHeaderAndQueriedRowsToADocFile_AndAsksForAName()
+        {
+            Assert.Equal("请输入文档名！", string.Join("|", Messages(() => Click(form, "Sub_Table"))));
+
+            Add("2018-10-01 10:00:00", "A1", "Tom", "Yes", 10, 1);
+            Add("2018-10-02 10:00:00", "B2", "Ann");
+            C<TextBox>("Find_InstrID").Text = "A1";
+            C<TextBox>("Find_TestName").Text = "";
+            Query();
+            C<TextBox>("textBox2").Text = "bench_word_test";
+            string message = string.Join("|", Messages(() => Click(form, "Sub_Table")));
+            Assert.EndsWith(".doc文件保存成功！", message);
+            string file = message.Substring(0, message.Length - "文件保存成功！".Length);
+            try
+            {
+                string[] lines = File.ReadAllLines(file);
+                Assert.Equal(2, lines.Length);
+                Assert.StartsWith("测试时间\t仪器编号\t测试人\t", lines[0]);
+                Assert.Equal("2018-10-01 10:00:00\tA1\tTom\tYes\t11\t12", string.Join("\t", lines[1].Split('\t'), 0, 6));
+                Assert.Equal(23, lines[1].Split('\t').Length);
+            }
+            finally { File.Delete(file); }
+        }
+
+        [Fact]
         public void QueryFields_AreKeptBetweenOpeningsOfTheForm()
         {
             C<TextBox>("Find_InstrID").Text = "A7";

@@ -22,7 +22,7 @@ namespace 访问Office
         /// </summary>
         public void OpenWordApp()
         {
-            WordApp = (Application)Activator.CreateInstance(Type.GetTypeFromCLSID(new Guid("000209FF-0000-0000-C000-000000000046")));
+            WordApp = new Application();
             WordApp.Visible = false;//设置可见性为false
         }
 

@@ -629,6 +629,27 @@ namespace PWMS.PerForm
 
         private void Sub_Table_Click(object sender, EventArgs e)
         {
+            if (textBox2.Text == "")
+            {
+                System.Windows.Forms.MessageBox.Show("请输入文档名！", "提示");
+                textBox2.Focus();
+                return;
+            }
+            string Shortpath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
+            string Fullpath = Shortpath + "\\" + textBox2.Text;
+            //表头行和查询到的记录，与导出Excel相同
+            System.Data.DataTable dt = dtop.Copy();
+            foreach (DataRow row in MyDS_SQL.Tables[0].Rows)
+            {
+                dt.Rows.Add(row.ItemArray);
+            }
+            访问Office.WordOperator word = new 访问Office.WordOperator();
+            word.OpenWordApp();
+            word.CreateWord();
+            word.InsertTable(dt);
+            word.SaveWord(Fullpath + ".doc");
+            word.QuitWord();
+            MessageBox.Show(Fullpath + ".doc文件保存成功！", "提示");
         }
     }
 }
