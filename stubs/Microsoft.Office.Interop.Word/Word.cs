@@ -139,7 +139,7 @@ namespace Microsoft.Office.Interop.Word
         public ParagraphFormat ParagraphFormat { get; } = new ParagraphFormat();
         public Range Range { get; } = new Range();
         public Cells Cells { get; } = new Cells();
-        public Sections Sections { get; } = new Sections();
+        public Items<int, Section> Sections { get; } = new Items<int, Section>();
         public InlineShapes InlineShapes => application.ActiveDocument.InlineShapes;
 
         public void TypeText(string Text) => application.ActiveDocument.Content.Add(Text);
@@ -161,7 +161,7 @@ namespace Microsoft.Office.Interop.Word
         public Font Font { get; } = new Font();
         public ParagraphFormat ParagraphFormat { get; } = new ParagraphFormat();
         public Cells Cells { get; } = new Cells();
-        public Paragraphs Paragraphs { get; } = new Paragraphs();
+        public Items<int, Paragraph> Paragraphs { get; } = new Items<int, Paragraph>();
     }
 
     public class Font
@@ -177,11 +177,12 @@ namespace Microsoft.Office.Interop.Word
         public WdParagraphAlignment Alignment { get; set; }
     }
 
-    public class Paragraphs
+    /// <summary>A collection whose item at an index is made the first time it is asked for.</summary>
+    public class Items<TIndex, T> where T : new()
     {
-        private readonly Dictionary<int, Paragraph> items = new Dictionary<int, Paragraph>();
+        private readonly Dictionary<TIndex, T> items = new Dictionary<TIndex, T>();
 
-        public Paragraph this[int Index] => items.TryGetValue(Index, out Paragraph p) ? p : items[Index] = new Paragraph();
+        public T this[TIndex Index] => items.TryGetValue(Index, out T item) ? item : items[Index] = new T();
     }
 
     public class Paragraph
@@ -195,19 +196,9 @@ namespace Microsoft.Office.Interop.Word
         public float Height { get; set; }
     }
 
-    public class Sections
-    {
-        public Section this[int Index] => new Section();
-    }
-
     public class Section
     {
-        public HeadersFooters Footers { get; } = new HeadersFooters();
-    }
-
-    public class HeadersFooters
-    {
-        public HeaderFooter this[WdHeaderFooterIndex Index] => new HeaderFooter();
+        public Items<WdHeaderFooterIndex, HeaderFooter> Footers { get; } = new Items<WdHeaderFooterIndex, HeaderFooter>();
     }
 
     public class HeaderFooter
@@ -236,7 +227,8 @@ namespace Microsoft.Office.Interop.Word
         public Table Add(Range Range, int NumRows, int NumColumns, ref object DefaultTableBehavior, ref object AutoFitBehavior)
         {
             Table table = new Table(NumColumns);
-            for (int r = 0; r < NumRows; r++) table.Rows.Add(ref DefaultTableBehavior);
+            object atTheEnd = null;
+            for (int r = 0; r < NumRows; r++) table.Rows.Add(ref atTheEnd);
             items.Add(table);
             document.Content.Add(table);
             return table;
@@ -253,7 +245,7 @@ namespace Microsoft.Office.Interop.Word
         public Rows Rows { get; }
         public Range Range { get; } = new Range();
         public Borders Borders { get; } = new Borders();
-        public Columns Columns { get; } = new Columns();
+        public Items<int, Column> Columns { get; } = new Items<int, Column>();
 
         public Cell Cell(int Row, int Column) => Rows[Row].Cells[Column - 1];
     }
@@ -302,23 +294,13 @@ namespace Microsoft.Office.Interop.Word
         public void Merge(Cell MergeTo) { }
     }
 
-    public class Columns
-    {
-        private readonly Dictionary<int, Column> items = new Dictionary<int, Column>();
-
-        public Column this[int Index] => items.TryGetValue(Index, out Column c) ? c : items[Index] = new Column();
-    }
-
     public class Column
     {
         public float Width { get; set; }
     }
 
-    public class Borders
+    public class Borders : Items<WdBorderType, Border>
     {
-        private readonly Dictionary<WdBorderType, Border> items = new Dictionary<WdBorderType, Border>();
-
-        public Border this[WdBorderType Index] => items.TryGetValue(Index, out Border b) ? b : items[Index] = new Border();
         public WdLineStyle OutsideLineStyle { get; set; }
         public WdLineStyle InsideLineStyle { get; set; }
     }
