@@ -48,7 +48,7 @@ namespace DBBat.Tests
         string Add(string time, string instr, string tester, string result = "Yes", int value = 0, int mode = 0)
         {
             Fill(time, instr, tester, result, value, mode);
-            return string.Join("|", Messages(() => Click(form, "Sut_Add")));
+            return MessagesOf("Sut_Add");
         }
 
         void ShowAll()
@@ -56,6 +56,9 @@ namespace DBBat.Tests
             C<CheckBox>("checkBox1").Checked = false;
             Click(form, "checkBox1");
         }
+
+        /// <summary>The texts of the message boxes that a click of the form's button shows, joined by |.</summary>
+        string MessagesOf(string button) => string.Join("|", Messages(() => Click(form, button)));
 
         DataGridView Grid => C<DataGridView>("dataGridView1");
 
@@ -69,7 +72,7 @@ namespace DBBat.Tests
         string Query(bool or = false)
         {
             Click(form, or ? "radioButton2" : "radioButton1");
-            return string.Join("|", Messages(() => Click(form, "button4")));
+            return MessagesOf("button4");
         }
 
         [Fact]
@@ -168,19 +171,19 @@ namespace DBBat.Tests
             Add("2018-10-01 10:00:00", "A1", "Tom");
             ShowAll();
             C<TextBox>("textBoxData3").Text = "Ann";
-            Assert.Contains("该数据修改成功", string.Join("|", Messages(() => Click(form, "Sut_Amend"))));
+            Assert.Contains("该数据修改成功", MessagesOf("Sut_Amend"));
             Assert.Equal("Ann", Rows().Rows[0]["TestName"]);
         }
 
         [Fact]
         public void Delete_RemovesTheSelectedRecord_AndRefusesAnEmptyTable()
         {
-            Assert.Equal("数据表为空，不可以删除。", string.Join("|", Messages(() => Click(form, "Sut_Delete"))));
+            Assert.Equal("数据表为空，不可以删除。", MessagesOf("Sut_Delete"));
             Add("2018-10-01 10:00:00", "A1", "Tom");
             Add("2018-10-02 10:00:00", "B2", "Ann");
             ShowAll();
             ClickRow(1);
-            Assert.Contains("该数据删除成功", string.Join("|", Messages(() => Click(form, "Sut_Delete"))));
+            Assert.Contains("该数据删除成功", MessagesOf("Sut_Delete"));
             Assert.Equal("A1", Rows().Rows[0]["InstrID"]);
             Assert.Single(Rows().Rows);
         }
@@ -196,13 +199,13 @@ namespace DBBat.Tests
             ShowAll();
             C<TextBox>("textBoxData3").Text = "Ann";
             Messages(() => Click(form, "Sut_Amend"));
-            Assert.Contains("恢复修改成功", string.Join("|", Messages(() => Click(form, "Sut_Cancel"))));
+            Assert.Contains("恢复修改成功", MessagesOf("Sut_Cancel"));
             Assert.Equal("Tom", Rows().Rows[0]["TestName"]);
 
             ShowAll();
             Messages(() => Click(form, "Sut_Delete"));
             Assert.Empty(Rows().Rows);
-            Assert.Equal("恢复删除数据成功。", string.Join("|", Messages(() => Click(form, "Sut_Cancel"))));
+            Assert.Equal("恢复删除数据成功。", MessagesOf("Sut_Cancel"));
             DataRow r = Rows().Rows[0];
             Assert.Equal(new object[] { "A1", "Tom", "11", "1", "2" }, new[] { r["InstrID"], r["TestName"], r["R_A"], r["MODE"], r["Load_Mode"] });
         }
@@ -210,13 +213,13 @@ namespace DBBat.Tests
         [Fact]
         public void Export_WritesTitleHeaderAndRecordsToAnXlsFile_AndAsksForAName()
         {
-            Assert.Equal("请输入文件名！", string.Join("|", Messages(() => Click(form, "buttonoutputEcxl"))));
+            Assert.Equal("请输入文件名！", MessagesOf("buttonoutputEcxl"));
 
             Add("2018-10-01 10:00:00", "A1", "Tom");
             Add("2018-10-02 10:00:00", "B2", "Ann");
             ShowAll();
             C<TextBox>("txtTabelName").Text = "bench_export_test";
-            string message = string.Join("|", Messages(() => Click(form, "buttonoutputEcxl")));
+            string message = MessagesOf("buttonoutputEcxl");
             Assert.EndsWith(".xls文件保存成功！", message);
             string file = message.Substring(0, message.Length - "文件保存成功！".Length);
             try
@@ -237,7 +240,7 @@ namespace DBBat.Tests
         [Fact]
         public void WordExport_WritesHeaderAndQueriedRowsToADocFile_AndAsksForAName()
         {
-            Assert.Equal("请输入文档名！", string.Join("|", Messages(() => Click(form, "Sub_Table"))));
+            Assert.Equal("请输入文档名！", MessagesOf("Sub_Table"));
 
             Add("2018-10-01 10:00:00", "A1", "Tom", "Yes", 10, 1);
             Add("2018-10-02 10:00:00", "B2", "Ann");
@@ -245,7 +248,7 @@ namespace DBBat.Tests
             C<TextBox>("Find_TestName").Text = "";
             Query();
             C<TextBox>("textBox2").Text = "bench_word_test";
-            string message = string.Join("|", Messages(() => Click(form, "Sub_Table")));
+            string message = MessagesOf("Sub_Table");
             Assert.EndsWith(".doc文件保存成功！", message);
             string file = message.Substring(0, message.Length - "文件保存成功！".Length);
             try
