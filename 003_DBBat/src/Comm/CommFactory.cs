@@ -6,6 +6,7 @@ namespace Comm
     public class CommFactory<T> where T : Comm.IComm, new()
     {
         static IComm _instance;
+        static bool _connected;
 
         /// <summary>
         /// 获取通讯实例
@@ -29,8 +30,9 @@ namespace Comm
                     UtilHelper.ClearAllEvents(_instance);//清理数据
                     _instance = new T();
                 }
-                else { if (!_instance.IsConnected) { _instance = new T(); } }//通讯模块断开，一定要重建实例
+                else { if (!_instance.IsConnected && _connected) { UtilHelper.ClearAllEvents(_instance); _instance = new T(); } }//通讯模块断开，一定要重建实例
             }
+            _connected = _instance.IsConnected;
             return _instance;
         }
 
@@ -43,6 +45,8 @@ namespace Comm
             {
                 if (_instance == null || !_instance.IsConnected) return;
                 UtilHelper.ClearAllEvents(_instance);//清理数据
+                (_instance as AbstractComm)?.Close();
+                _instance = null;
             }
             catch (Exception)
             { }

@@ -53,7 +53,7 @@ namespace Comm
             returns.Add(0x01);//Addr
             returns.Add(0x03); //Cmd
             returns.AddRange(Helpers.UtilHelper.UInt16ToBytes(49184));//Start
-            returns.AddRange(Helpers.UtilHelper.UInt16ToBytes(1));//Count
+            returns.AddRange(Helpers.UtilHelper.UInt16ToBytes(20));//Count：40个通道类型，每通道1字节
             var crc = Helpers.UtilHelper.CRC16(returns.ToArray());
             returns.AddRange(crc);
             return returns;
@@ -130,6 +130,7 @@ namespace Comm
             returns.Add(0x10); //Cmd
             returns.AddRange(Helpers.UtilHelper.UInt16ToBytes(600));//Start
             returns.AddRange(Helpers.UtilHelper.UInt16ToBytes(1));//Count
+            returns.Add((Byte)(1 * 2));//BC = Count * 2
             var bs = BitConverter.GetBytes(unitType);
             if (BitConverter.IsLittleEndian) bs = bs.Reverse().ToArray();//重要
             returns.AddRange(bs.ToArray());
@@ -264,7 +265,7 @@ namespace Comm
         }
         public static Models.CommModels.DeviceTypeModel AnalyseResponseDeviceType(Byte[] bs)
         {
-            if (bs.Length < 11)
+            if (bs.Length < 49)
                 throw new Exceptions.CustomException(MultiLang.MultiLangGloble.GetString("Exception_Message_IllegalLength"));
 
             //返回对象
@@ -503,6 +504,7 @@ namespace Comm
             if (UtilHelper.IsInvalidBytes(datas)) cur = (decimal)1000000;
 
             datas = bs.Skip(11).Take(4).ToArray();
+            if (BitConverter.IsLittleEndian) datas = datas.Reverse().ToArray();
             Int32 ptm = BitConverter.ToInt32(datas, 0);
             var pt = (decimal)ptm / mulit_100;
             if (UtilHelper.IsInvalidBytes(datas)) pt = (decimal)1000000;

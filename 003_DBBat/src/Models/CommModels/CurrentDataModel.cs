@@ -33,7 +33,8 @@ namespace Models.CommModels
             CurrentDataModel model = new CurrentDataModel() 
             {
                 ReceivedBytes = new List<byte>(), Result = this.Result, 
-                Message=this.Message, DataList=new List<ChannelModel>()
+                Message=this.Message, DataList=new List<ChannelModel>(),
+                DeviceType = this.DeviceType, UnitType = this.UnitType
             };
             if (this.ReceivedBytes != null && this.ReceivedBytes.Any())
             {
