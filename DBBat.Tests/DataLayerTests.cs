@@ -1,6 +1,8 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Data;
+using System.Data.SQLite;
 using System.Reflection;
 using DB_Bat.sc.dbdo;
 using DB_Bat.sc.utils;
@@ -52,6 +54,32 @@ namespace DBBat.Tests
 
             Assert.Equal(1, Call(db, "Delete", Record(table, key, "k1", null)));
             Assert.Equal(2, ((Array)Call(db, "GetAllObjectToSZ")).Length);
+        }
+
+        [Theory]
+        [InlineData("Net02")]
+        [InlineData("Para05")]
+        public void InsertList_BuildsStatementsThatInsertEachRecordInOneTransaction(string table)
+        {
+            object db = typeof(Net02).Assembly.GetType("DB_Bat.sc.dbdo.DbDo" + table).GetMethod("CreateSelfObject", Type.EmptyTypes).Invoke(null, null);
+            ((SQLiteBaseDbDo)db).Exec_InsUpdDel_Sql("delete from " + table);
+            IList records = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(Record(table, "M_P00", "", "").GetType()));
+            records.Add(Record(table, "M_P00", "k1", "a"));
+            records.Add(Record(table, "M_P00", "k2", "b"));
+
+            Assert.Equal(2, ((SQLiteBaseDbDo)db).ExecuteSqlTran((List<Tuple<string, SQLiteParameter[]>>)Call(db, "GetInsertSqlParaList", records)));
+            Assert.Equal("b", ((SQLiteBaseDbDo)db).Get_DataSet_BySql("select P01 from " + table + " where P00='k2'").Tables[0].Rows[0][0]);
+        }
+
+        [Fact]
+        public void BaseDbDo_RunsAStatementWithoutParameters_AndAProcedureTextAsSql()
+        {
+            SQLiteBaseDbDo db = SQLiteBaseDbDo.CreateSelfObject();
+            db.Exec_InsUpdDel_Sql("delete from Para05");
+            Assert.Equal(1, db.Exec_InsUpdDel_Sql_bySParam("insert into Para05(P00) values('p')", null));
+
+            DataSet ds = db.RunProcedure("select P00 from Para05 where P00=@P00", new IDataParameter[] { new SQLiteParameter("@P00", "p") });
+            Assert.Equal("p", ds.Tables[0].Rows[0][0]);
         }
 
         [Fact]

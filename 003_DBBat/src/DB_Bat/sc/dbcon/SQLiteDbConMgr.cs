@@ -99,7 +99,7 @@ namespace DB_Bat.sc.dbcon
         /// </summary>
         /// <param name="sqliteCon"></param>
         /// <returns></returns>
-        public static bool ConnectionIsSuccessful(SQLiteConnection sqliteCon, string errorMsg)
+        public static bool ConnectionIsSuccessful(SQLiteConnection sqliteCon, ref string errorMsg)
         {
             bool result = false; // 表示默认连接错误
 

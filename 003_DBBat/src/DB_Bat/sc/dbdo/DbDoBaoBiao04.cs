@@ -916,7 +916,7 @@ namespace DB_Bat.sc.dbdo
                     using (SQLiteConnection conn = new SQLiteConnection(this.strCon))
                     {
                         conn.Open();
-                        SQLiteDataAdapter sqliteDataAdapter = new SQLiteDataAdapter(strSql, conn);
+                        using (SQLiteDataAdapter sqliteDataAdapter = new SQLiteDataAdapter(strSql, conn))
                         sqliteDataAdapter.Fill(ds, startRecord, pageSize, "BaoBiao04");
                     }
                 }
@@ -961,7 +961,7 @@ namespace DB_Bat.sc.dbdo
             string orderBy = "order by Time Asc";
             if (orderByCondtion != null && orderByCondtion.Length > 0)
                 orderBy = orderByCondtion;
-            strSql = "select * from BaoBiao04 where 1=1 and " + whereCondtion + " " + orderBy + " limit " + (pageSize * (pageNo - 1)) + "," + pageSize;
+            strSql = "select * from BaoBiao04 where 1=1" + (string.IsNullOrEmpty(whereCondtion) ? "" : " and " + whereCondtion) + " " + orderBy + " limit " + (pageSize * (pageNo - 1)) + "," + pageSize;
             ds = this.Get_DataSet_BySql(strSql);
             return ds;
         }

@@ -1314,7 +1314,7 @@ namespace DB_Bat.sc.dbdo
                     using (SQLiteConnection sqlCon = new SQLiteConnection(strCon))
                     {
                         sqlCon.Open();
-                        SQLiteDataAdapter ada = new SQLiteDataAdapter(strSql, sqlCon);
+                        using (SQLiteDataAdapter ada = new SQLiteDataAdapter(strSql, sqlCon))
                         ada.Fill(result, nStartRecord, pageSize, "CanShu01");
                     }
                 }
@@ -1368,7 +1368,7 @@ namespace DB_Bat.sc.dbdo
             string strOrder = "order by RuanJIanMIng Asc";
             if (orderByCondtion != null && orderByCondtion.Length > 0)
                 strOrder = orderByCondtion;
-            strSql = "select * from CanShu01 where 1=1 and "+ whereCondtion +" " + strOrder + " limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
+            strSql = "select * from CanShu01 where 1=1"+ (string.IsNullOrEmpty(whereCondtion) ? "" : " and " + whereCondtion) +" " + strOrder + " limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
             result = Get_DataSet_BySql(strSql);
             return result;
         }

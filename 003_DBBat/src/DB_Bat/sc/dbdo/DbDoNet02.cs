@@ -473,7 +473,7 @@ namespace DB_Bat.sc.dbdo
                 sbrSql.Append("@P26_" + i.ToString() + ",");
                 sbrSql.Append("@P27_" + i.ToString() + ",");
                 sbrSql.Append("@P28_" + i.ToString() + ",");
-                sbrSql.Append("@P29_" + i.ToString());
+                sbrSql.Append("@P29_" + i.ToString() + ")");
 
                 strSql = sbrSql.ToString();
                 sp = new SQLiteParameter[] {
@@ -1205,7 +1205,7 @@ namespace DB_Bat.sc.dbdo
                     using (SQLiteConnection conn = new SQLiteConnection(strCon))
                     {
                         conn.Open();
-                        SQLiteDataAdapter da = new SQLiteDataAdapter(strSql, conn); //SQLiteDataAdapter 是DataSet 和 SQLite 数据源之间的一个桥接器，用于填充 DataSet 和更新 SQLite 数据源。
+                        using (SQLiteDataAdapter da = new SQLiteDataAdapter(strSql, conn)) //SQLiteDataAdapter 是DataSet 和 SQLite 数据源之间的一个桥接器，用于填充 DataSet 和更新 SQLite 数据源。
 
                         da.Fill(ds, start, pageSize, "Net02");
                     }
@@ -1244,7 +1244,7 @@ namespace DB_Bat.sc.dbdo
         {
             DataSet dsm = new DataSet();
             string strSql = "";
-            strSql = "select * from Net02 where 1=1 and " + whereCondtion + " " + orderByCondtion + " limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
+            strSql = "select * from Net02 where 1=1" + (string.IsNullOrEmpty(whereCondtion) ? "" : " and " + whereCondtion) + " " + orderByCondtion + " limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
             dsm = Get_DataSet_BySql(strSql);
             return dsm;
         }

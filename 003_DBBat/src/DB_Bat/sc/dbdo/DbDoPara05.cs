@@ -106,7 +106,7 @@ namespace DB_Bat.sc.dbdo
             if (para05 != null)
             {
                 result = true;
-                if (CheckType == "1" || CheckType == "2")
+                if (CheckType == "1" || CheckType == "2" || CheckType == "3")
                 {
                     bool existLength = false;
                     StringBuilder sb = new StringBuilder();
@@ -373,7 +373,7 @@ namespace DB_Bat.sc.dbdo
                 sb.Append("@P26_" + i.ToString() + ",");
                 sb.Append("@P27_" + i.ToString() + ",");
                 sb.Append("@P28_" + i.ToString() + ",");
-                sb.Append("@P29_" + i.ToString());
+                sb.Append("@P29_" + i.ToString() + ")");
                 insertSqlStr = sb.ToString();
 
                 insertParameterSubject2002 = new SQLiteParameter[30];
@@ -1123,7 +1123,7 @@ namespace DB_Bat.sc.dbdo
                     using (SQLiteConnection con = new SQLiteConnection(this.strCon))
                     {
                         con.Open();
-                        SQLiteDataAdapter sda = new SQLiteDataAdapter(strSql, con);
+                        using (SQLiteDataAdapter sda = new SQLiteDataAdapter(strSql, con))
                         sda.Fill(objDs, iMaxRowsInPage, pageSize, "Para05");
                     }
                 }
@@ -1172,7 +1172,7 @@ namespace DB_Bat.sc.dbdo
 
            
 
-            sqlStr = "select * from Para05 where 1=1 and "+whereCondtion + " "+orderBy+" limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
+            sqlStr = "select * from Para05 where 1=1"+(string.IsNullOrEmpty(whereCondtion) ? "" : " and " + whereCondtion) + " "+orderBy+" limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
             
             ds = this.Get_DataSet_BySql(sqlStr);
             return ds;

@@ -961,7 +961,7 @@ namespace DB_Bat.sc.dbdo
 					using(SQLiteConnection conn=new SQLiteConnection(this.strCon))
 					{
 						conn.Open();
-						SQLiteDataAdapter adp=new SQLiteDataAdapter(strSql,conn);
+						using(SQLiteDataAdapter adp=new SQLiteDataAdapter(strSql,conn))
 						adp.Fill(ds,startRecord,pageSize,"SheBei03");
 					}
 				}
@@ -1006,7 +1006,7 @@ namespace DB_Bat.sc.dbdo
 				strOrderBy=orderByCondtion;
 			
 			//where 1=1 and xxx=xxx
-			strSql="select * from SheBei03 where 1=1 and "+whereCondtion+" "+strOrderBy+" limit "+(pageSize*(pageNo-1)).ToString()+","+pageSize.ToString();
+			strSql="select * from SheBei03 where 1=1"+(string.IsNullOrEmpty(whereCondtion)?"":" and "+whereCondtion)+" "+strOrderBy+" limit "+(pageSize*(pageNo-1)).ToString()+","+pageSize.ToString();
 			ds=Get_DataSet_BySql(strSql);
 			
 			return ds;

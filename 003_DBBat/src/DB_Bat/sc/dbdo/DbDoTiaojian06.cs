@@ -1290,7 +1290,7 @@ namespace DB_Bat.sc.dbdo
                         myCon1.Open();
 
                         /// 实例化适配器
-                        SQLiteDataAdapter sda1 = new SQLiteDataAdapter(strSql, myCon1);
+                        using (SQLiteDataAdapter sda1 = new SQLiteDataAdapter(strSql, myCon1))
 
                         //分页语句抽取执行
                         sda1.Fill(ds, iBegin, pageSize, "Tiaojian06");
@@ -1346,7 +1346,7 @@ namespace DB_Bat.sc.dbdo
             if (orderByCondtion != null && orderByCondtion.Length > 0)
                 strOrderType = orderByCondtion;
             //组合sql语句
-            sqlStr = "select * from Tiaojian06 where 1=1 and " + whereCondtion + " " + strOrderType + " limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
+            sqlStr = "select * from Tiaojian06 where 1=1" + (string.IsNullOrEmpty(whereCondtion) ? "" : " and " + whereCondtion) + " " + strOrderType + " limit " + (pageSize * (pageNo - 1)).ToString() + "," + pageSize.ToString();
             ds = Get_DataSet_BySql(sqlStr);
 
             return ds;

@@ -200,9 +200,9 @@ namespace DB_Bat.sc.dbdo
                             {
                                 foreach (SQLiteParameter parameter in sqliteParam)
                                     sqlCmd.Parameters.Add(parameter);
-
-                                result = sqlCmd.ExecuteNonQuery();
                             }
+
+                            result = sqlCmd.ExecuteNonQuery();
                         }
                     }
                 }
@@ -348,7 +348,7 @@ namespace DB_Bat.sc.dbdo
                     SQLiteDataAdapter adapter = new SQLiteDataAdapter();
                     using (SQLiteCommand sqlCmd = new SQLiteCommand(storedProcName, sqlCon))
                     {
-                        sqlCmd.CommandType = CommandType.StoredProcedure;
+                        sqlCmd.CommandType = CommandType.Text;//SQLite无存储过程，storedProcName按SQL语句执行
 
                         if (parameters != null)
                         {
@@ -387,7 +387,7 @@ namespace DB_Bat.sc.dbdo
                 sqlCon.Open();
                 using (SQLiteCommand sqlCmd = new SQLiteCommand(storedProcName, sqlCon))
                 {
-                    sqlCmd.CommandType = CommandType.StoredProcedure;
+                    sqlCmd.CommandType = CommandType.Text;//SQLite无存储过程，storedProcName按SQL语句执行
 
                     if (parameters != null)
                     {
