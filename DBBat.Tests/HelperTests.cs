@@ -2,6 +2,9 @@ using System;
 using System.Data;
 using System.IO;
 using Helpers;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
 using Xunit;
 
 namespace DBBat.Tests
@@ -26,6 +29,34 @@ namespace DBBat.Tests
             Assert.Equal(2, back.Rows.Count);
             Assert.Equal(table.Rows[1].ItemArray, back.Rows[1].ItemArray);
             Directory.Delete(folder, true);
+        }
+
+        [Theory]
+        [InlineData(".xls")]
+        [InlineData(".xlsx")]
+        public void ExcelHelper_ReadsSheetsWithGapsBlankCellsNumbersAndFormulas(string ext)
+        {
+            IWorkbook book = ext == ".xls" ? (IWorkbook)new HSSFWorkbook() : new XSSFWorkbook();
+            book.CreateSheet("empty");
+            ISheet sheet = book.CreateSheet("data");
+            IRow header = sheet.CreateRow(0);
+            header.CreateCell(0).SetCellValue("Step");
+            header.CreateCell(2).SetCellValue(3);
+            IRow first = sheet.CreateRow(1);
+            first.CreateCell(0).SetCellValue("1");
+            first.CreateCell(2).SetCellFormula("1+2");
+            sheet.CreateRow(3).CreateCell(0).SetCellValue("3");
+            book.GetCreationHelper().CreateFormulaEvaluator().EvaluateAll();
+            string file = Path.Combine(Path.GetTempPath(), "bench_read" + ext);
+            using (FileStream fs = File.Create(file)) book.Write(fs);
+
+            DataSet ds = ExcelHelper.ReadExcel(file, true);
+            File.Delete(file);
+            DataTable back = ds.Tables[ds.Tables.Count - 1];
+            Assert.Equal("3", back.Columns[2].ColumnName);
+            Assert.Equal(new object[] { "1", "", "3" }, back.Rows[0].ItemArray);
+            Assert.Equal(3, back.Rows.Count);
+            Assert.Equal("3", back.Rows[2][0]);
         }
 
         [Fact]

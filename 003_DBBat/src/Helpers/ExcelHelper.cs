@@ -43,17 +43,18 @@ namespace Helpers
             if (!info.Exists) throw new Exceptions.CustomException("File is no exist!");
             string ext = info.Extension.ToLower();
             if (ext != ".xls") throw new Exception("Resources.ExcelHelper_NotExcel97");
-            FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-            HSSFWorkbook workbook = new HSSFWorkbook(fs);
+            HSSFWorkbook workbook;
+            using (FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) workbook = new HSSFWorkbook(fs);
             if (workbook == null) throw new Exceptions.CustomException("File is no exist!");
             int sheetCount = workbook.NumberOfSheets;
             DataSet ds = new DataSet();
             for (int i = 0; i < sheetCount; i++)
             {
                 ISheet sheet = workbook.GetSheetAt(i);
-                int rowCount = sheet.PhysicalNumberOfRows;
+                int rowCount = sheet.LastRowNum + 1;
                 IRow firstRow = sheet.GetRow(0);
-                int cellCount = firstRow.PhysicalNumberOfCells;
+                if (firstRow == null) continue;
+                int cellCount = firstRow.LastCellNum;
                 DataTable dt = InitDataTableColumnsWithRow(firstRow, isFirstRowHeader);
                 int startRow = isFirstRowHeader ? 1 : 0;
                 for (int j = startRow; j < rowCount; j++)
@@ -62,7 +63,7 @@ namespace Helpers
                     DataRow dataRow = dt.NewRow();
                     for (int k = 0; k < cellCount; k++)
                     {
-                        ICell cell = row.GetCell(k);
+                        ICell cell = row?.GetCell(k);
                         string value = GetCellValue(cell);
                         dataRow[k] = value;
                     }
@@ -85,8 +86,8 @@ namespace Helpers
             if (!info.Exists) throw new Exceptions.CustomException("File is no exist!");
             string ext = info.Extension.ToLower();
             if (ext != ".xlsx") throw new Exception("Resources.ExcelHelper_NotExcel2007");
-            FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-            XSSFWorkbook workbook = new XSSFWorkbook(fs);
+            XSSFWorkbook workbook;
+            using (FileStream fs = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)) workbook = new XSSFWorkbook(fs);
             if (workbook == null) throw new Exceptions.CustomException("File is no exist!");
             int sheetCount = workbook.NumberOfSheets;
             DataSet ds = new DataSet();
@@ -94,10 +95,10 @@ namespace Helpers
             {
                 ISheet sheet = workbook.GetSheetAt(i);
                 if (sheet == null) continue;
-                int rowCount = sheet.PhysicalNumberOfRows;
+                int rowCount = sheet.LastRowNum + 1;
                 IRow firstRow = sheet.GetRow(0);
                 if (firstRow == null) continue;
-                int cellCount = firstRow.PhysicalNumberOfCells;
+                int cellCount = firstRow.LastCellNum;
                 DataTable dt = InitDataTableColumnsWithRow(firstRow, isFirstRowHeader);
                 int startRow = isFirstRowHeader ? 1 : 0;
                 for (int j = startRow; j < rowCount; j++)
@@ -106,7 +107,7 @@ namespace Helpers
                     DataRow dataRow = dt.NewRow();
                     for (int k = 0; k < cellCount; k++)
                     {
-                        ICell cell = row.GetCell(k);
+                        ICell cell = row?.GetCell(k);
                         string value = GetCellValue(cell);
                         dataRow[k] = value;
                     }
@@ -127,11 +128,11 @@ namespace Helpers
         /// <returns></returns>
         public static void DataSetToExcel(string path, DataSet ds, string ext = ".xls", bool isAddHeader = true)
         {
+            ext = ext.ToLower();
             if (ext != ".xls" && ext != ".xlsx") throw new Exceptions.CustomException("Resources.ExcelHelper_InvalidExt");
             DirectoryInfo info = new DirectoryInfo(path);
             if (!info.Exists)
                 info.Create();
-            ext = ext.ToLower();
             if (ext == ".xls")
             {
                 DataSetToXls(path, ds, isAddHeader);
@@ -168,11 +169,11 @@ namespace Helpers
         /// <returns></returns>
         public static void DataSetToExcel(string path, string filename, DataSet ds, string ext = ".xls", bool isAddHeader = true)
         {
+            ext = ext.ToLower();
             if (ext != ".xls" && ext != ".xlsx") throw new Exceptions.CustomException("Invalid extension");
             DirectoryInfo info = new DirectoryInfo(path);
             if (!info.Exists)
                 info.Create();
-            ext = ext.ToLower();
             if (ext == ".xls")
             {
                 DataSetToXls(path, filename, ds, isAddHeader);
@@ -297,7 +298,7 @@ namespace Helpers
             short cellCount = row.LastCellNum;
             for (int i = 0; i < cellCount; i++)
             {
-                string name = isHeaderRow ? row.GetCell(i).StringCellValue : "Column" + i;
+                string name = isHeaderRow ? GetCellValue(row.GetCell(i)) : "Column" + i;
                 dt.Columns.Add(name);
             }
             return dt;
@@ -321,6 +322,9 @@ namespace Helpers
                     value = cell.NumericCellValue.ToString();
                     break;
                 case CellType.Formula:
+                    if (cell.CachedFormulaResultType == CellType.Numeric) value = cell.NumericCellValue.ToString();
+                    else if (cell.CachedFormulaResultType == CellType.Boolean) value = cell.BooleanCellValue.ToString();
+                    else if (cell.CachedFormulaResultType == CellType.String) value = cell.StringCellValue;
                     break;
                 case CellType.Blank:
                     break;

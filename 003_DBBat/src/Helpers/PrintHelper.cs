@@ -123,8 +123,8 @@ namespace Helpers
         /// <param name="e"></param>
         private void pd_PrintPage(object sender, PrintPageEventArgs e)
         {
-            Metafile m = new Metafile(StreamList[m_currentPageIndex]);
-            e.Graphics.DrawImage(m, e.PageBounds);
+            using (Metafile m = new Metafile(StreamList[m_currentPageIndex]))
+                e.Graphics.DrawImage(m, e.PageBounds);
             m_currentPageIndex++;
             e.HasMorePages = m_currentPageIndex < StreamList.Count;
             if (!e.HasMorePages) OnPrintComplete?.Invoke(new PrintCompleteEventArgs() { FileName = CurveImage });
@@ -157,7 +157,7 @@ namespace Helpers
             string right = "1cm";
             //底部边距
             string buttom = "0cm";
-            pageSettings = string.Format(pageSettings, width, height, top, right, buttom, left);
+            pageSettings = string.Format(pageSettings, width, height, top, left, right, buttom);
             return pageSettings;
         }
         /// <summary>
@@ -172,10 +172,11 @@ namespace Helpers
 
         public void Dispose()
         {
-            foreach (Stream stream in StreamList)
-            {
-                stream.Close();
-            }
+            if (StreamList != null)
+                foreach (Stream stream in StreamList)
+                {
+                    stream.Close();
+                }
             StreamList = null;
             if (Report != null) Report.Dispose();
         }

@@ -20,18 +20,24 @@ namespace Helpers
         public static T BinaryDeserialize<T>(string filename)
         {
             FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-            BinaryFormatter formatter = new BinaryFormatter();
-            T obj = (T)formatter.Deserialize(fileStream);
-            fileStream.Close();
-            return obj;
+            try
+            {
+                BinaryFormatter formatter = new BinaryFormatter();
+                T obj = (T)formatter.Deserialize(fileStream);
+                return obj;
+            }
+            finally { fileStream.Close(); }
         }
 
         public static void XmlSerialize(string filename, object obj)
         {
             FileStream fileStream = new FileStream(filename, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
-            XmlSerializer xmlSerializer = new XmlSerializer(obj.GetType());
-            xmlSerializer.Serialize(fileStream, obj);
-            fileStream.Close();
+            try
+            {
+                XmlSerializer xmlSerializer = new XmlSerializer(obj.GetType());
+                xmlSerializer.Serialize(fileStream, obj);
+            }
+            finally { fileStream.Close(); }
         }
 
         public static T XmlDeserialize<T>(string filename)
@@ -65,7 +71,7 @@ namespace Helpers
 
         public static T JsonDeserialize<T>(string filename)
         {
-            string json = File.ReadAllText(filename);
+            string json = File.ReadAllText(filename, Encoding.Default);
             return JsonConvert.DeserializeObject<T>(json);
         }
     }

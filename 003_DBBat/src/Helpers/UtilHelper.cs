@@ -397,14 +397,14 @@ namespace Helpers
             for (int i = 0; i < maxrow; i++)
             {
                 string row = i.ToString() + "\t";
-                var item1 = dic[maxnum][i];
+                var item1 = dic.Values.First(x => x.Count > i)[i];
                 row = row + item1.DateTime.ToString("yyyy-MM-dd") + "\t";
                 row = row + item1.DateTime.ToString("HH:mm:ss") + "\t";
                 for (int j = 1; j <= maxnum; j++)
                 {
-                    var item2 = dic[j][i];
+                    var item2 = dic[j].Count > i ? dic[j][i] : null;
                     string val = "N/A";
-                    if (item2.Value != 1000000)
+                    if (item2 != null && item2.Value != 1000000)
                         val = item2.Value.ToString("F2");
                     row = row + val + "\t";
                 }
@@ -514,7 +514,7 @@ namespace Helpers
                 {
                 }
             }
-            short maxch = list.Max(x => x.ChannelId);
+            short maxch = list.Any() ? list.Max(x => x.ChannelId) : (short)0;
             for (int i = 1; i <= maxch; i++)
             {
                 var temp = list.Where(x => x.ChannelId == i).ToList();
