@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using DB_Bat.sc.dbdo;
 using NPOI.HSSF.UserModel;
@@ -208,12 +209,39 @@ namespace DBBat.Tests
             Assert.Equal("恢复删除数据成功。", MessagesOf("Sut_Cancel"));
             DataRow r = Rows().Rows[0];
             Assert.Equal(new object[] { "A1", "Tom", "11", "1", "2" }, new[] { r["InstrID"], r["TestName"], r["R_A"], r["MODE"], r["Load_Mode"] });
+
+            // a click on another row between the change and its undo
+            Add("2018-10-02 10:00:00", "B2", "Ann");
+            ShowAll();
+            ClickRow(0);
+            Assert.Contains("刚添加的数据删除成功", MessagesOf("Sut_Cancel"));
+            Assert.Equal("A1", ((DataRow)Assert.Single(Rows().Rows))["InstrID"]);
+
+            Add("2018-10-02 10:00:00", "B2", "Ann");
+            ShowAll();
+            ClickRow(1);
+            C<TextBox>("textBoxData3").Text = "Kim";
+            Messages(() => Click(form, "Sut_Amend"));
+            ClickRow(0);
+            Assert.Contains("恢复修改成功", MessagesOf("Sut_Cancel"));
+            Assert.Equal(new object[] { "A1", "Tom", "B2", "Ann" }, new[] { Rows().Rows[0]["InstrID"], Rows().Rows[0]["TestName"], Rows().Rows[1]["InstrID"], Rows().Rows[1]["TestName"] });
+
+            ShowAll();
+            ClickRow(1);
+            Messages(() => Click(form, "Sut_Delete"));
+            ShowAll();
+            ClickRow(0);
+            Assert.Equal("恢复删除数据成功。", MessagesOf("Sut_Cancel"));
+            Assert.Equal("Ann", Rows("InstrID='B2'").Rows[0]["TestName"]);
         }
 
         [Fact]
         public void Export_WritesTitleHeaderAndRecordsToAnXlsFile_AndAsksForAName()
         {
             Assert.Equal("请输入文件名！", MessagesOf("buttonoutputEcxl"));
+            F_T_SQL.MyDS_SQL = null;
+            C<TextBox>("txtTabelName").Text = "bench_export_test";
+            Assert.Equal("请先查询数据！", MessagesOf("buttonoutputEcxl"));
 
             Add("2018-10-01 10:00:00", "A1", "Tom");
             Add("2018-10-02 10:00:00", "B2", "Ann");
@@ -241,6 +269,9 @@ namespace DBBat.Tests
         public void WordExport_WritesHeaderAndQueriedRowsToADocFile_AndAsksForAName()
         {
             Assert.Equal("请输入文档名！", MessagesOf("Sub_Table"));
+            F_T_SQL.MyDS_SQL = null;
+            C<TextBox>("textBox2").Text = "bench_word_test";
+            Assert.Equal("请先查询数据！", MessagesOf("Sub_Table"));
 
             Add("2018-10-01 10:00:00", "A1", "Tom", "Yes", 10, 1);
             Add("2018-10-02 10:00:00", "B2", "Ann");
@@ -258,6 +289,22 @@ namespace DBBat.Tests
                 Assert.StartsWith("测试时间\t仪器编号\t测试人\t", lines[0]);
                 Assert.Equal("2018-10-01 10:00:00\tA1\tTom\tYes\t11\t12", string.Join("\t", lines[1].Split('\t'), 0, 6));
                 Assert.Equal(23, lines[1].Split('\t').Length);
+
+                // a second table of the same document gets its own rows and cells
+                Type type = typeof(F_T_SQL).Assembly.GetType("访问Office.WordOperator");
+                object word = Activator.CreateInstance(type, true);
+                DataTable one = new DataTable();
+                one.Columns.Add("a");
+                one.Rows.Add("1");
+                DataTable two = new DataTable();
+                two.Columns.Add("a");
+                two.Columns.Add("b");
+                two.Rows.Add("2", "3");
+                two.Rows.Add("4", "5");
+                foreach (object[] call in new[] { new object[] { "OpenWordApp" }, new object[] { "CreateWord" }, new object[] { "InsertTable", one },
+                    new object[] { "InsertTable", two }, new object[] { "SaveWord", file }, new object[] { "QuitWord" } })
+                    type.GetMethod((string)call[0]).Invoke(word, call.Skip(1).ToArray());
+                Assert.Equal(new[] { "1", "2\t3", "4\t5" }, File.ReadAllLines(file));
             }
             finally { File.Delete(file); }
         }

@@ -223,6 +223,7 @@ namespace DevComponents.DotNetBar.SuperGrid
         public GridComboBoxExEditControl()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
+            BindingContext = new BindingContext(); // each cell's combo keeps its own position in the shared item list
         }
 
         public GridCell EditorCell { get; set; }

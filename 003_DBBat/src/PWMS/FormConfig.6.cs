@@ -92,6 +92,7 @@ namespace PWMS
             /// 下拉框项被选中
             protected override void OnSelectedIndexChanged(EventArgs e)
             {
+                base.OnSelectedIndexChanged(e);
                 try
                 {
                     if (EditorCell != null)

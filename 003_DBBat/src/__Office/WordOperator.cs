@@ -78,7 +78,7 @@ namespace 访问Office
             object mOriginalFormat = Missing.Value;
             object mRouteDocument = Missing.Value;
             object mSaveChanges = Missing.Value;
-            WordDoc.Close(ref mOriginalFormat, ref mRouteDocument, ref mSaveChanges);
+            WordDoc?.Close(ref mOriginalFormat, ref mRouteDocument, ref mSaveChanges);
 
             object mMissing = Missing.Value;
             object mSaveChanges2 = Missing.Value;
@@ -172,8 +172,8 @@ namespace 访问Office
             InlineShape line = WordDoc.Application.Selection.InlineShapes.AddPicture(FileName, ref linkToFile, ref saveWithDocument, ref anchor);
             if (Width != 0 || Height != 0)
             {
-                line.Width = Width;
-                line.Height = Height;
+                if (Width != 0) line.Width = Width;
+                if (Height != 0) line.Height = Height;
             }
         }
 
@@ -196,28 +196,28 @@ namespace 访问Office
             int r, c;
             object Start = Missing.Value;
             object End = Missing.Value;
-            WordDoc.Tables.Add(WordApp.Selection.Range, dt.Rows.Count, dt.Columns.Count, ref Start, ref End);
+            Table table = WordDoc.Tables.Add(WordApp.Selection.Range, dt.Rows.Count, dt.Columns.Count, ref Start, ref End);
 
-            WordDoc.Tables[1].Rows.HeightRule = WdRowHeightRule.wdRowHeightAtLeast; ////先设置其为自动调整，因为后边需要用到字符数自动换行  
-            WordDoc.Tables[1].Rows.Height = WordApp.CentimetersToPoints(0.8f);            //设置行高（测试单位为厘米，默认为磅，需要使用方法转换）  
-            WordDoc.Tables[1].Range.Font.Size = 8;                                          //默认字体大小
-            WordDoc.Tables[1].Range.Font.Name = "黑体";                                     //默认字体名
-            WordDoc.Tables[1].Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;        //水平居中对齐
-            WordDoc.Tables[1].Range.Cells.VerticalAlignment = WdCellVerticalAlignment.wdCellAlignVerticalCenter;    //垂直居中对齐
+            table.Rows.HeightRule = WdRowHeightRule.wdRowHeightAtLeast; ////先设置其为自动调整，因为后边需要用到字符数自动换行  
+            table.Rows.Height = WordApp.CentimetersToPoints(0.8f);            //设置行高（测试单位为厘米，默认为磅，需要使用方法转换）  
+            table.Range.Font.Size = 8;                                          //默认字体大小
+            table.Range.Font.Name = "黑体";                                     //默认字体名
+            table.Range.ParagraphFormat.Alignment = WdParagraphAlignment.wdAlignParagraphCenter;        //水平居中对齐
+            table.Range.Cells.VerticalAlignment = WdCellVerticalAlignment.wdCellAlignVerticalCenter;    //垂直居中对齐
 
-            WordDoc.Tables[1].Borders[WdBorderType.wdBorderLeft].LineStyle = WdLineStyle.wdLineStyleDouble;         //外边框左边框属性：双线  
-            WordDoc.Tables[1].Borders[WdBorderType.wdBorderRight].LineStyle = WdLineStyle.wdLineStyleDouble;        //外边框右边框属性：双线  
-            WordDoc.Tables[1].Borders[WdBorderType.wdBorderTop].LineStyle = WdLineStyle.wdLineStyleDouble;          //外边框上边框属性：双线  
-            WordDoc.Tables[1].Borders[WdBorderType.wdBorderBottom].LineStyle = WdLineStyle.wdLineStyleDouble;       //外边框下边框属性：双线  
+            table.Borders[WdBorderType.wdBorderLeft].LineStyle = WdLineStyle.wdLineStyleDouble;         //外边框左边框属性：双线  
+            table.Borders[WdBorderType.wdBorderRight].LineStyle = WdLineStyle.wdLineStyleDouble;        //外边框右边框属性：双线  
+            table.Borders[WdBorderType.wdBorderTop].LineStyle = WdLineStyle.wdLineStyleDouble;          //外边框上边框属性：双线  
+            table.Borders[WdBorderType.wdBorderBottom].LineStyle = WdLineStyle.wdLineStyleDouble;       //外边框下边框属性：双线  
 
-            WordDoc.Tables[1].Borders[WdBorderType.wdBorderHorizontal].LineStyle = WdLineStyle.wdLineStyleSingle;    //内边框横线属性：单线  
-            WordDoc.Tables[1].Borders[WdBorderType.wdBorderVertical].LineStyle = WdLineStyle.wdLineStyleSingle;      //内边框竖线属性：单线  
+            table.Borders[WdBorderType.wdBorderHorizontal].LineStyle = WdLineStyle.wdLineStyleSingle;    //内边框横线属性：单线  
+            table.Borders[WdBorderType.wdBorderVertical].LineStyle = WdLineStyle.wdLineStyleSingle;      //内边框竖线属性：单线  
 
             for (r = 1; r <= dt.Rows.Count; r++)      //行数  
             {
                 for (c = 1; c <= dt.Columns.Count; c++)     //列数  
                 {
-                    WordDoc.Tables[1].Cell(r, c).Range.Text = dt.Rows[r - 1][c - 1].ToString(); //插入数据  
+                    table.Cell(r, c).Range.Text = dt.Rows[r - 1][c - 1].ToString(); //插入数据  
                 }
             }
             #endregion
@@ -266,12 +266,12 @@ namespace 访问Office
             object lastCell = tableA.Cell(rowCount + 1, cellCount).Range;
             //InlineShape AddPicture(string FileName,ref movarianttype LinkToFile,ref movarianttype SaveWithDocument,ref movarianttype Range) 
             //FileName（图片路径），LinkToFile（链接到文件）=false，SaveWithDocument（是否插入word）=true，（Range插入点）
-            WordDoc.Application.ActiveDocument.InlineShapes.AddPicture(picName, ref LinkToFile, ref SaveWithDocument, ref lastCell);
-            WordDoc.Application.ActiveDocument.InlineShapes[1].Width = 75f;                 //图片宽
-            WordDoc.Application.ActiveDocument.InlineShapes[1].Height = 45f;                   //图片高
+            InlineShape picture = WordDoc.Application.ActiveDocument.InlineShapes.AddPicture(picName, ref LinkToFile, ref SaveWithDocument, ref lastCell);
+            picture.Width = 75f;                 //图片宽
+            picture.Height = 45f;                   //图片高
             //图片作为内嵌图片形状属性转换成一份Microsoft.Office.Interop.Word.Shape InlineShape将多个类型的共性抽象
 
-            Microsoft.Office.Interop.Word.Shape wordLine = WordDoc.Application.ActiveDocument.InlineShapes[1].ConvertToShape();
+            Microsoft.Office.Interop.Word.Shape wordLine = picture.ConvertToShape();
             wordLine.WrapFormat.Type = WdWrapType.wdWrapInline;                         //行内型
 
             tableA.Borders.OutsideLineStyle = WdLineStyle.wdLineStyleDouble;            //设置二重外边线

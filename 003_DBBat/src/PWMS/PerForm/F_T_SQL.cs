@@ -185,7 +185,7 @@ namespace PWMS.PerForm
                 }
             }
 
-            if ((int)this.Tag != 2)
+            if ((int)this.Tag == 0)
             {
                 Array.Clear(strDatas, 0, strDatas.Length);
                 for (int k = 0; k < 23; k++)
@@ -293,6 +293,11 @@ namespace PWMS.PerForm
             {
                 System.Windows.Forms.MessageBox.Show("请输入文件名！", "提示");
                 txtTabelName.Focus();
+                return;
+            }
+            if (MyDS_SQL == null)
+            {
+                MessageBox.Show("请先查询数据！", "提示");
                 return;
             }
             string Shortpath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
@@ -434,6 +439,7 @@ namespace PWMS.PerForm
                                                             "',Change_Set_V='" + EscapeSql(strDatass[21]) +
                                                             "',Change_Set_C='" + EscapeSql(strDatass[22]) + "'" +
                                                             "where TIME='" + EscapeSql(textBoxData1.Text.Trim()) + "'");
+                    for (int k = 0; k < 23; k++) strDatas[k] = Convert.ToString(DataClass.MyMeans.MyDS_Find.Tables[0].Rows[0][k]);
                     this.Tag = 2;
                     Sut_Cancel.Enabled = true;
                     MessageBox.Show(label_data1.Text + textBoxData1.Text + ",该数据修改成功。");
@@ -605,7 +611,7 @@ namespace PWMS.PerForm
                                                                 "',Load_Set_C='" + EscapeSql(strDatas[20]) +
                                                                 "',Change_Set_V='" + EscapeSql(strDatas[21]) +
                                                                 "',Change_Set_C='" + EscapeSql(strDatas[22]) + "'" +
-                                                                "where TIME='" + EscapeSql(textBoxData1.Text.Trim()) + "'");
+                                                                "where TIME='" + EscapeSql(strDatas[0]) + "'");
                         this.Tag = 0;
                         Sut_Cancel.Enabled = false;
                         MessageBox.Show(label_data1.Text+strDatas[0] + ",该数据恢复修改成功。");
@@ -635,6 +641,11 @@ namespace PWMS.PerForm
                 textBox2.Focus();
                 return;
             }
+            if (MyDS_SQL == null)
+            {
+                MessageBox.Show("请先查询数据！", "提示");
+                return;
+            }
             string Shortpath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.DesktopDirectory);
             string Fullpath = Shortpath + "\\" + textBox2.Text;
             //表头行和查询到的记录，与导出Excel相同
@@ -645,10 +656,13 @@ namespace PWMS.PerForm
             }
             访问Office.WordOperator word = new 访问Office.WordOperator();
             word.OpenWordApp();
-            word.CreateWord();
-            word.InsertTable(dt);
-            word.SaveWord(Fullpath + ".doc");
-            word.QuitWord();
+            try
+            {
+                word.CreateWord();
+                word.InsertTable(dt);
+                word.SaveWord(Fullpath + ".doc");
+            }
+            finally { word.QuitWord(); }
             MessageBox.Show(Fullpath + ".doc文件保存成功！", "提示");
         }
     }
