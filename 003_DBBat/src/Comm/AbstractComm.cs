@@ -341,7 +341,7 @@ namespace Comm
         protected virtual byte[] GetBytes(List<byte> data, int count)
         {
             byte[] bytes = data.Take(count).ToArray();
-            data.RemoveRange(0, count);
+            data.RemoveRange(0, Math.Min(count, data.Count));
             return bytes;
         }
         #endregion
@@ -414,7 +414,7 @@ namespace Comm
             {
                 var bsOrigin = bs.ToList();
                 bsOrigin.AddRange(ocrc);
-                Debug.WriteLine("Crc Data:" + bsOrigin.Aggregate(" ", (current, item) => " " + current + item.ToString("X2")));
+                Debug.WriteLine("Crc Data:" + bsOrigin.Aggregate("", (current, item) => current + " " + item.ToString("X2")));
                 return false;
             }
             return true;

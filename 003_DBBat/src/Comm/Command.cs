@@ -543,7 +543,7 @@ namespace Comm
                 System.Diagnostics.Debug.WriteLine("CRC Check Error:" + MultiLang.MultiLangGloble.GetString("Exception_Message_CrcCheckFailure"));
                 var strss = bs.ToList();
                 strss.AddRange(ocrc);
-                System.Diagnostics.Debug.WriteLine("Crc Data:" + strss.Aggregate(" ", (current, item) => " " + current + item.ToString("X2")));
+                System.Diagnostics.Debug.WriteLine("Crc Data:" + strss.Aggregate("", (current, item) => current + " " + item.ToString("X2")));
                 throw new Exceptions.CustomException(MultiLang.MultiLangGloble.GetString("Exception_Message_CrcCheckFailure"));
             }
             return true;
