@@ -61,14 +61,14 @@ namespace DBBat.Tests
         [InlineData("Para05")]
         public void InsertList_BuildsStatementsThatInsertEachRecordInOneTransaction(string table)
         {
-            object db = typeof(Net02).Assembly.GetType("DB_Bat.sc.dbdo.DbDo" + table).GetMethod("CreateSelfObject", Type.EmptyTypes).Invoke(null, null);
-            ((SQLiteBaseDbDo)db).Exec_InsUpdDel_Sql("delete from " + table);
+            SQLiteBaseDbDo db = (SQLiteBaseDbDo)typeof(Net02).Assembly.GetType("DB_Bat.sc.dbdo.DbDo" + table).GetMethod("CreateSelfObject", Type.EmptyTypes).Invoke(null, null);
+            db.Exec_InsUpdDel_Sql("delete from " + table);
             IList records = (IList)Activator.CreateInstance(typeof(List<>).MakeGenericType(Record(table, "M_P00", "", "").GetType()));
             records.Add(Record(table, "M_P00", "k1", "a"));
             records.Add(Record(table, "M_P00", "k2", "b"));
 
-            Assert.Equal(2, ((SQLiteBaseDbDo)db).ExecuteSqlTran((List<Tuple<string, SQLiteParameter[]>>)Call(db, "GetInsertSqlParaList", records)));
-            Assert.Equal("b", ((SQLiteBaseDbDo)db).Get_DataSet_BySql("select P01 from " + table + " where P00='k2'").Tables[0].Rows[0][0]);
+            Assert.Equal(2, db.ExecuteSqlTran((List<Tuple<string, SQLiteParameter[]>>)Call(db, "GetInsertSqlParaList", records)));
+            Assert.Equal("b", db.Get_DataSet_BySql("select P01 from " + table + " where P00='k2'").Tables[0].Rows[0][0]);
         }
 
         [Fact]

@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.IO;
-using System.Linq;
 using System.Windows.Forms;
 using DB_Bat.sc.dbdo;
 using NPOI.HSSF.UserModel;
@@ -293,6 +292,7 @@ namespace DBBat.Tests
                 // a second table of the same document gets its own rows and cells
                 Type type = typeof(F_T_SQL).Assembly.GetType("访问Office.WordOperator");
                 object word = Activator.CreateInstance(type, true);
+                void Call(string method, params object[] args) => type.GetMethod(method).Invoke(word, args);
                 DataTable one = new DataTable();
                 one.Columns.Add("a");
                 one.Rows.Add("1");
@@ -301,9 +301,12 @@ namespace DBBat.Tests
                 two.Columns.Add("b");
                 two.Rows.Add("2", "3");
                 two.Rows.Add("4", "5");
-                foreach (object[] call in new[] { new object[] { "OpenWordApp" }, new object[] { "CreateWord" }, new object[] { "InsertTable", one },
-                    new object[] { "InsertTable", two }, new object[] { "SaveWord", file }, new object[] { "QuitWord" } })
-                    type.GetMethod((string)call[0]).Invoke(word, call.Skip(1).ToArray());
+                Call("OpenWordApp");
+                Call("CreateWord");
+                Call("InsertTable", one);
+                Call("InsertTable", two);
+                Call("SaveWord", file);
+                Call("QuitWord");
                 Assert.Equal(new[] { "1", "2\t3", "4\t5" }, File.ReadAllLines(file));
             }
             finally { File.Delete(file); }

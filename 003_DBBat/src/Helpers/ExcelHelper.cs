@@ -313,7 +313,7 @@ namespace Helpers
         {
             if (cell == null) return "";
             string value = "";
-            switch (cell.CellType)
+            switch (cell.CellType == CellType.Formula ? cell.CachedFormulaResultType : cell.CellType)
             {
                 case CellType.String:
                     value = cell.StringCellValue;
@@ -322,9 +322,6 @@ namespace Helpers
                     value = cell.NumericCellValue.ToString();
                     break;
                 case CellType.Formula:
-                    if (cell.CachedFormulaResultType == CellType.Numeric) value = cell.NumericCellValue.ToString();
-                    else if (cell.CachedFormulaResultType == CellType.Boolean) value = cell.BooleanCellValue.ToString();
-                    else if (cell.CachedFormulaResultType == CellType.String) value = cell.StringCellValue;
                     break;
                 case CellType.Blank:
                     break;
