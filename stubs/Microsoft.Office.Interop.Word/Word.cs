@@ -1,5 +1,5 @@
 // Stand-in for Microsoft Word and its COM interop assembly Microsoft.Office.Interop.Word (not served here), with only
-// the types, members and enums that __Office/WordOperator.cs uses. Formatting (fonts, borders, row heights, alignment,
+// the types, members and enums that 访问Office/WordOperator.cs uses. Formatting (fonts, borders, row heights, alignment,
 // page setup, headers and footers, page numbers, pictures, shapes, merging) is plain properties or does nothing.
 // A document keeps the text typed into it and each table's cell texts; Document.SaveAs writes them to the file as
 // plain UTF-8 text: typed text as typed, each table row one line with a tab between cells.
