@@ -974,8 +974,8 @@ namespace PWMS
             this.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
             this.Name = "FormConfig";
             this.Text = "FormConfig";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormConfig1_FormClosing);
-            this.Load += new System.EventHandler(this.FormConfig1_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FormConfig_FormClosing);
+            this.Load += new System.EventHandler(this.FormConfig_Load);
             ((System.ComponentModel.ISupportInitialize)(this.numericUpDown3)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -20,22 +20,22 @@ namespace PWMS
         #endregion
 
         #region 下拉框9
-        internal class FlowerButton : GridButtonXEditControl
+        internal class StepButton : GridButtonXEditControl
         {
             //按钮构造函数
-            public FlowerButton(String[] Barry)
+            public StepButton(String[] orderArray)
             {
-                Click += (sender, e) => FlowerButtonClick(Barry);
+                Click += (sender, e) => StepButtonClick(orderArray);
             }
             ///按钮单击事件
-            private void FlowerButtonClick(String[] Barry)
+            private void StepButtonClick(String[] orderArray)
             {
                 if (EditorCell == null) return;
                 String SelList = EditorCell.Value as string;
                 if (SelList != null)
                 {
                     int ColumnIndex = EditorCell.ColumnIndex;
-                    int i = Array.IndexOf(Barry, SelList);
+                    int i = Array.IndexOf(orderArray, SelList);
                     if (i >=0)
                     {
                         if (ColumnIndex == 7)
@@ -53,10 +53,10 @@ namespace PWMS
         #endregion
 
         #region 多行21
-        internal class FragrantText : GridMaskedTextBoxEditControl
+        internal class StepText : GridMaskedTextBoxEditControl
         {
             //文本框构造函数
-            public FragrantText()
+            public StepText()
             {
                 TextChanged += (sender, e) => BTextChanged();
             }
@@ -71,10 +71,10 @@ namespace PWMS
         #endregion
        
         #region 勾选框41
-        internal class FragrantCheck : GridCheckBoxXEditControl
+        internal class StepCheck : GridCheckBoxXEditControl
         {
             //勾选框构造函数
-            public FragrantCheck()
+            public StepCheck()
             {
                 
             }            
@@ -82,10 +82,10 @@ namespace PWMS
         #endregion
 
         #region 下拉框81
-        internal class FragrantComboBox : GridComboBoxExEditControl
+        internal class StepComboBox : GridComboBoxExEditControl
         {
             //下拉框构造函数 orderArray为下拉项数组
-            public FragrantComboBox(System.Collections.IEnumerable orderArray)
+            public StepComboBox(System.Collections.IEnumerable orderArray)
             {
                 DataSource = orderArray;
             }

@@ -44,14 +44,14 @@ namespace PWMS
                 GridColumn column = superGridControl1.PrimaryGrid.Columns[col];
                 column.HeaderText = HeaderTextArrC[col];
                 if (column.EditorType == typeof(GridCheckBoxXEditControl))
-                    column.EditorType = typeof(FragrantCheck);
+                    column.EditorType = typeof(StepCheck);
                 else if (HeaderTextArrC[col] == "是否恒压" || HeaderTextArrC[col] == "保存")
                 {
-                    column.EditorType = typeof(FragrantComboBox);
+                    column.EditorType = typeof(StepComboBox);
                     column.EditorParams = new object[] { HeaderTextArrC[col] == "保存" ? orderArray4C : orderArrayC };
                 }
                 else
-                    column.EditorType = typeof(FragrantText);
+                    column.EditorType = typeof(StepText);
             }
         }
 
@@ -76,14 +76,14 @@ namespace PWMS
             SaveNet02(row, net02 => Net02Col(col).SetValue(net02, value));
         }
 
-        private void FormConfig1_Load(object sender, EventArgs e)
+        private void FormConfig_Load(object sender, EventArgs e)
         {
         }
 
         /// <summary>
         /// 关闭时保存整个表格
         /// </summary>
-        private void FormConfig1_FormClosing(object sender, FormClosingEventArgs e)
+        private void FormConfig_FormClosing(object sender, FormClosingEventArgs e)
         {
             for (int row = 0; row < GridRows; row++)
                 SaveNet02(row, net02 =>
