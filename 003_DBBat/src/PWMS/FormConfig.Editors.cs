@@ -38,7 +38,7 @@ namespace PWMS
                     int i = Array.IndexOf(orderArray, SelList);
                     if (i >=0)
                     {
-                        if (ColumnIndex == 7)
+                        if (ColumnIndex == ParaCol)
                         {
                          
                         }

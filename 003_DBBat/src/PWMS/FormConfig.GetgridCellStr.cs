@@ -11,9 +11,7 @@ namespace PWMS
         string GetgridCellStr(int row , int col)
         { 
         string Str="";
-        int num;
-        num=row*11+col;//算出 该行该列是第几个单元格
-        switch (num)
+        switch (row*GridCols+col)//算出 该行该列是第几个单元格
         { 
         case 0 :Str=gridCell661.Value.ToString();break;
         case 1 :Str=gridCell662.Value.ToString();break;

@@ -11,8 +11,7 @@ namespace PWMS
         /// <param name="gridCellStr">false为未被选中；true为已经被选中</param>
         private void SetgridCellEn(int row, int col, bool gridCellStr)
         {
-            int value = row * 11 + col;
-            switch (value)
+            switch (row * GridCols + col)
             {
                 case 0:
                     gridCell661.Visible = gridCellStr;

@@ -1,8 +1,7 @@
 namespace PWMS {
 	public partial class FormConfig : System.Windows.Forms.Form {
 		private void SetgridCellStr(int row,int col,string gridCellStr) {
-			int temp=row*11+col;
-			switch(temp) {
+			switch(row*GridCols+col) {
 				case  0:
 					this.gridCell661.Value=gridCellStr;
 					break;
