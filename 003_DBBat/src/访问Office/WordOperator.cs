@@ -228,8 +228,8 @@ namespace 访问Office
             string fileName = System.Windows.Forms.Application.StartupPath + "\\myWord.doc";
 
             //判断是否已存在word文件
-            if (System.IO.File.Exists(fileName.ToString()))
-                System.IO.File.Delete(fileName.ToString());
+            if (System.IO.File.Exists(fileName))
+                System.IO.File.Delete(fileName);
 
             //设置新建表格的行数和列数
             int rowCount = 6;

@@ -321,7 +321,7 @@ namespace PWMS.PerForm
         {
             try
             {
-                string TIME = textBoxData1.Text.ToString().Trim();
+                string TIME = textBoxData1.Text.Trim();
                 DataClass.MyMeans.MyDS_Find = MyDataClass.getDataSet("select * from tb_Test where TIME= '" + EscapeSql(TIME) + "'", "tb_Test");
                 if (DataClass.MyMeans.MyDS_Find.Tables.Count == 0 || DataClass.MyMeans.MyDS_Find.Tables[0].Rows.Count == 0)
                 {
@@ -383,7 +383,7 @@ namespace PWMS.PerForm
         {
             try
             {
-                string TIME = textBoxData1.Text.ToString().Trim();
+                string TIME = textBoxData1.Text.Trim();
                 DataClass.MyMeans.MyDS_Find = MyDataClass.getDataSet("select * from tb_Test where TIME= '" + EscapeSql(TIME) + "'", "tb_Test");
                 if (DataClass.MyMeans.MyDS_Find.Tables.Count != 0 && DataClass.MyMeans.MyDS_Find.Tables[0].Rows.Count != 0)
                 {
@@ -528,7 +528,7 @@ namespace PWMS.PerForm
                 }
                 try
                 {
-                    string TIME = textBoxData1.Text.ToString().Trim();
+                    string TIME = textBoxData1.Text.Trim();
                     DataClass.MyMeans.MyDS_Find = MyDataClass.getDataSet("select * from tb_Test where TIME= '" + EscapeSql(TIME) + "'", "tb_Test");
                     if (DataClass.MyMeans.MyDS_Find.Tables.Count == 0 || DataClass.MyMeans.MyDS_Find.Tables[0].Rows.Count == 0)
                     {

@@ -22,7 +22,7 @@ namespace DB_Bat.sc.dbcon
             // 获取根目录
             string dbFileName = "DB_Bat.db";
             if (!string.IsNullOrEmpty(System.Configuration.ConfigurationManager.AppSettings["DBFileName"]))
-                dbFileName = System.Configuration.ConfigurationManager.AppSettings["DBFileName"].ToString();
+                dbFileName = System.Configuration.ConfigurationManager.AppSettings["DBFileName"];
 
             string root = string.Empty;
             if (dbFileName.IndexOf(System.IO.Path.AltDirectorySeparatorChar) == -1)

@@ -288,7 +288,7 @@ namespace DB_Bat.sc.dbdo
                         for (int i = 0; i < arrySqlStr.Length; i++)
                         {
                             cmd.Transaction = sqlTran;
-                            sqlStr = arrySqlStr[i].ToString();
+                            sqlStr = arrySqlStr[i];
                             if (sqlStr.Trim().Length > 1)
                             {
                                 cmd.CommandText = sqlStr;

@@ -44,15 +44,15 @@ namespace DB_Bat.sc.utils {
                 baseDbDo = new SQLiteBaseDbDo(newDbConnectionStr); // DB连接地址
 
             int totalCount = 0;
-            totalCount = (int)baseDbDo.GetTotalCount(countSql);
+            totalCount = baseDbDo.GetTotalCount(countSql);
             pageForm.TotalCount = totalCount;
 
             if (totalCount > pageSize) {
                 if (totalCount % pageSize == 0) {
-                    pageForm.PageCount = (int)totalCount / pageSize;
+                    pageForm.PageCount = totalCount / pageSize;
                 }
                 else {
-                    pageForm.PageCount = (int)totalCount / pageSize + 1;
+                    pageForm.PageCount = totalCount / pageSize + 1;
                 }
             }
             else {
@@ -85,15 +85,15 @@ namespace DB_Bat.sc.utils {
                 baseDbDo = new SQLiteBaseDbDo(newDbConnectionStr);  // DB连接地址
 
             int totalCount = 0;
-            totalCount = (int)baseDbDo.GetTotalCount(countSql);
+            totalCount = baseDbDo.GetTotalCount(countSql);
             pageForm.TotalCount = totalCount;
 
             if (totalCount > pageSize) {
                 if (totalCount % pageSize == 0) {
-                    pageForm.PageCount = (int)totalCount / pageSize;
+                    pageForm.PageCount = totalCount / pageSize;
                 }
                 else {
-                    pageForm.PageCount = (int)totalCount / pageSize + 1;
+                    pageForm.PageCount = totalCount / pageSize + 1;
                 }
             }
             else {
