@@ -19,25 +19,21 @@ namespace Helpers
 
         public static T BinaryDeserialize<T>(string filename)
         {
-            FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite);
-            try
+            using (FileStream fileStream = new FileStream(filename, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
             {
                 BinaryFormatter formatter = new BinaryFormatter();
                 T obj = (T)formatter.Deserialize(fileStream);
                 return obj;
             }
-            finally { fileStream.Close(); }
         }
 
         public static void XmlSerialize(string filename, object obj)
         {
-            FileStream fileStream = new FileStream(filename, FileMode.Create, FileAccess.Write, FileShare.ReadWrite);
-            try
+            using (FileStream fileStream = new FileStream(filename, FileMode.Create, FileAccess.Write, FileShare.ReadWrite))
             {
                 XmlSerializer xmlSerializer = new XmlSerializer(obj.GetType());
                 xmlSerializer.Serialize(fileStream, obj);
             }
-            finally { fileStream.Close(); }
         }
 
         public static T XmlDeserialize<T>(string filename)
